@@ -172,7 +172,7 @@ namespace CaldaTra.Messages
         /// </summary>
         [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
         [System.ComponentModel.DataAnnotations.Required]
-        [System.ComponentModel.DataAnnotations.RegularExpression("^(data:.*?;base64,|[A-Za-z0-9+/]*={0,2}).*$")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(data:.*?;base64,)?[A-Za-z0-9+/]*={0,2}$")]
         public string Data
         {
             get

@@ -14,7 +14,7 @@ namespace CaldaTra.Messages
         /// </value>
         [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLength(2147483647, MinimumLength = 1)]
-        [System.ComponentModel.DataAnnotations.RegularExpression("^(data:.*?;base64,|[A-Za-z0-9+/]*={0,2}).*$")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(data:.*?;base64,)?[A-Za-z0-9+/]*={0,2}$")]
         public string Data
         {
             get; set;
