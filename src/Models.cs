@@ -1,6 +1,5 @@
 namespace CaldaTra;
 using System = global::System;
-using Newtonsoft = global::Newtonsoft.Json;
 
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "11.6.1.0 (Newtonsoft.Json v13.0.0.0)")]
 public record AxialGradientBrush : GradientBrush, System.IEquatable<AxialGradientBrush>
@@ -12,7 +11,7 @@ public record AxialGradientBrush : GradientBrush, System.IEquatable<AxialGradien
 
 #pragma warning disable CS1591
 
-	[Newtonsoft.JsonProperty("startX", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("startX", Required = Newtonsoft.Json.Required.Always)]
 	public double StartX
 	{
 		get
@@ -25,7 +24,7 @@ public record AxialGradientBrush : GradientBrush, System.IEquatable<AxialGradien
 		}
 	}
 
-	[Newtonsoft.JsonProperty("startY", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("startY", Required = Newtonsoft.Json.Required.Always)]
 	public double StartY
 	{
 		get
@@ -38,7 +37,7 @@ public record AxialGradientBrush : GradientBrush, System.IEquatable<AxialGradien
 		}
 	}
 
-	[Newtonsoft.JsonProperty("endX", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("endX", Required = Newtonsoft.Json.Required.Always)]
 	public double EndX
 	{
 		get
@@ -51,7 +50,7 @@ public record AxialGradientBrush : GradientBrush, System.IEquatable<AxialGradien
 		}
 	}
 
-	[Newtonsoft.JsonProperty("endY", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("endY", Required = Newtonsoft.Json.Required.Always)]
 	public double EndY
 	{
 		get
@@ -122,7 +121,7 @@ public record BrushBase : System.IEquatable<BrushBase>
 
 #pragma warning disable CS1591
 
-	[Newtonsoft.JsonProperty("opacity", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("opacity", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Range(0d, 1d)]
 	public double Opacity
 	{
@@ -136,9 +135,9 @@ public record BrushBase : System.IEquatable<BrushBase>
 		}
 	}
 
-	[Newtonsoft.JsonProperty("brushType", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("brushType", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
-	[Newtonsoft.JsonConverter(typeof(Newtonsoft.Converters.StringEnumConverter))]
+	[Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
 	public BrushBaseBrushType BrushType
 	{
 		get
@@ -240,7 +239,7 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
 
 #pragma warning disable CS1591
 
-	[Newtonsoft.JsonProperty("startColor", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("startColor", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
 	public string? StartColor
 	{
@@ -254,7 +253,7 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
 		}
 	}
 
-	[Newtonsoft.JsonProperty("endColor", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("endColor", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
 	public string? EndColor
 	{
@@ -268,7 +267,7 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
 		}
 	}
 
-	[Newtonsoft.JsonProperty("stopAtStartPoint", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("stopAtStartPoint", Required = Newtonsoft.Json.Required.Always)]
 	public bool StopAtStartPoint
 	{
 		get
@@ -281,7 +280,7 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
 		}
 	}
 
-	[Newtonsoft.JsonProperty("stopAtEndPoint", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("stopAtEndPoint", Required = Newtonsoft.Json.Required.Always)]
 	public bool StopAtEndPoint
 	{
 		get
@@ -294,7 +293,7 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
 		}
 	}
 
-	[Newtonsoft.JsonProperty("colorStops", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("colorStops", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Required]
 	public System.Collections.Generic.ICollection<ColorStop> ColorStops
 	{
@@ -308,7 +307,7 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
 		}
 	}
 
-	[Newtonsoft.JsonExtensionData]
+	[Newtonsoft.Json.JsonExtensionData]
 	public System.Collections.Generic.IDictionary<string, object?> AdditionalProperties
 	{
 		get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object?>()); }
@@ -389,7 +388,7 @@ public record SolidBrush : BrushBase, System.IEquatable<SolidBrush>
 
 #pragma warning disable CS1591
 
-	[Newtonsoft.JsonProperty("color", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("color", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
 	public string? Color
 	{
@@ -403,7 +402,7 @@ public record SolidBrush : BrushBase, System.IEquatable<SolidBrush>
 		}
 	}
 
-	[Newtonsoft.JsonExtensionData]
+	[Newtonsoft.Json.JsonExtensionData]
 	public System.Collections.Generic.IDictionary<string, object?> AdditionalProperties
 	{
 		get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object?>()); }
@@ -452,7 +451,7 @@ public record ColorStop : System.IEquatable<ColorStop>
 
 #pragma warning disable CS1591
 
-	[Newtonsoft.JsonProperty("position", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("position", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Range(0d, 1d)]
 	public double Position
 	{
@@ -466,7 +465,7 @@ public record ColorStop : System.IEquatable<ColorStop>
 		}
 	}
 
-	[Newtonsoft.JsonProperty("color", Required = Newtonsoft.Required.Always)]
+	[Newtonsoft.Json.JsonProperty("color", Required = Newtonsoft.Json.Required.Always)]
 	[System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
 	public string? Color
 	{
