@@ -19,7 +19,7 @@ namespace CaldaTra
         private string? _id;
 
         [Newtonsoft.Json.JsonProperty("sourcePdf", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [System.ComponentModel.DataAnnotations.StringLength(2147483647, MinimumLength = 1)]
+        [System.ComponentModel.DataAnnotations.StringLength(int.MaxValue, MinimumLength = 1)]
         public string? SourcePdf
         {
             get
@@ -34,7 +34,7 @@ namespace CaldaTra
         }
 
         [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [System.ComponentModel.DataAnnotations.StringLength(2147483647, MinimumLength = 1)]
+        [System.ComponentModel.DataAnnotations.StringLength(int.MaxValue, MinimumLength = 1)]
         public string? Data
         {
             get
@@ -49,7 +49,7 @@ namespace CaldaTra
         }
 
         [Newtonsoft.Json.JsonProperty("pageIndex", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int PageIndex
         {
             get
@@ -92,7 +92,7 @@ namespace CaldaTra
         }
 
         [Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [System.ComponentModel.DataAnnotations.StringLength(2147483647, MinimumLength = 1)]
+        [System.ComponentModel.DataAnnotations.StringLength(int.MaxValue, MinimumLength = 1)]
         public string? Id
         {
             get

@@ -32,7 +32,7 @@ public record RadialGradientBrush : GradientBrush, System.IEquatable<RadialGradi
 
     /// <summary> InnerRadius </summary>
     [Newtonsoft.Json.JsonProperty("innerRadius", Required = Newtonsoft.Json.Required.Always)]
-    [System.ComponentModel.DataAnnotations.Range(0, 1.7976931348623157E+308)]
+    [System.ComponentModel.DataAnnotations.Range(0, double.MaxValue)]
     public double InnerRadius
     {
         get => innerRadius;
@@ -41,7 +41,7 @@ public record RadialGradientBrush : GradientBrush, System.IEquatable<RadialGradi
 
     /// <summary> OuterRadius </summary>
     [Newtonsoft.Json.JsonProperty("outerRadius", Required = Newtonsoft.Json.Required.Always)]
-    [System.ComponentModel.DataAnnotations.Range(0, 1.7976931348623157E+308)]
+    [System.ComponentModel.DataAnnotations.Range(0, double.MaxValue)]
     public double OuterRadius
     {
         get => outerRadius;

@@ -170,7 +170,7 @@ namespace CaldaTra.Messages
         /// index of the start of the selection
         /// </summary>
         [Newtonsoft.Json.JsonProperty("startSelection", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [global::System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int StartSelection
         {
             get
@@ -188,7 +188,7 @@ namespace CaldaTra.Messages
         /// index of the end of the selection
         /// </summary>
         [Newtonsoft.Json.JsonProperty("endSelection", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [global::System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int EndSelection
         {
             get

@@ -12,7 +12,7 @@ public record DeleteAnnotationMessage : System.IEquatable<DeleteAnnotationMessag
 
     /// <summary>PageIndex</summary>
     [Newtonsoft.Json.JsonProperty("pageIndex", Required = Newtonsoft.Json.Required.Always)]
-    [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+    [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
     public int PageIndex
     {
         get => pageIndex;

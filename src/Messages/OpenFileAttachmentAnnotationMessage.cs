@@ -10,7 +10,7 @@ namespace CaldaTra.Messages
         private bool mSerialize;
 
         [Newtonsoft.Json.JsonProperty("pageIndex", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int PageIndex
         {
             get

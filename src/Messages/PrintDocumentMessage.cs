@@ -36,7 +36,7 @@ namespace CaldaTra.Messages
         /// Gets or sets the start page.
         /// </summary>
         [Newtonsoft.Json.JsonProperty("startPage", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int StartPage
         {
             get
@@ -56,7 +56,7 @@ namespace CaldaTra.Messages
         /// Gets or sets the end page.
         /// </summary>
         [Newtonsoft.Json.JsonProperty("endPage", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int EndPage
         {
             get

@@ -19,11 +19,11 @@ namespace CaldaTra.Messages
         public Status Status { get; set; }
         
         [Newtonsoft.Json.JsonProperty("pagesCompleted", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int PagesCompleted { get; set; }
         
         [Newtonsoft.Json.JsonProperty("totalPages", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
+        [System.ComponentModel.DataAnnotations.Range(0, int.MaxValue)]
         public int TotalPages { get; set; }
         
         [Newtonsoft.Json.JsonProperty("hits", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]

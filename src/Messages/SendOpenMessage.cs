@@ -13,7 +13,7 @@ namespace CaldaTra.Messages
         /// A File EncodedString
         /// </value>
         [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [System.ComponentModel.DataAnnotations.StringLength(2147483647, MinimumLength = 1)]
+        [System.ComponentModel.DataAnnotations.StringLength(int.MaxValue, MinimumLength = 1)]
         [System.ComponentModel.DataAnnotations.RegularExpression("^(data:.*?;base64,)?[A-Za-z0-9+/]*={0,2}$")]
         public string Data
         {
@@ -21,7 +21,7 @@ namespace CaldaTra.Messages
         }
 
         [Newtonsoft.Json.JsonProperty("filePath", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [System.ComponentModel.DataAnnotations.StringLength(2147483647, MinimumLength = 1)]
+        [System.ComponentModel.DataAnnotations.StringLength(int.MaxValue, MinimumLength = 1)]
         [System.ComponentModel.DataAnnotations.RegularExpression("^([a-zA-Z]:\\\\|/)[^<>:\"|?*\\n\\r]*$")]
         public string FilePath
         {
