@@ -47,9 +47,9 @@ public record FontAlias : System.IEquatable<FontAlias>
     {
         RuntimeHelpers.EnsureSufficientExecutionStack();
         builder.Append("Source = ");
-        builder.Append((object?)Source);
+        builder.Append(Source);
         builder.Append(", Target = ");
-        builder.Append((object?)Target);
+        builder.Append(Target);
         return true;
     }
 

@@ -96,7 +96,7 @@ public record AxialGradientBrush : GradientBrush, System.IEquatable<AxialGradien
 
     public virtual bool Equals(AxialGradientBrush? other)
     {
-        return (object)this == (object?)other || (base.Equals((GradientBrush?)other) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._startX, other._startX) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._startY, other._startY) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._endX, other._endX) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._endY, other._endY));
+        return (object)this == other || (base.Equals(other) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._startX, other._startX) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._startY, other._startY) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._endX, other._endX) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._endY, other._endY));
     }
 
     protected AxialGradientBrush(AxialGradientBrush original) : base(original)
@@ -178,7 +178,7 @@ public record BrushBase : System.IEquatable<BrushBase>
 
     public virtual bool Equals(BrushBase? other)
     {
-        return (object)this == (object?)other || ((object?)other != null && global::System.Collections.Generic.EqualityComparer<global::System.Type>.Default.Equals(EqualityContract, other.EqualityContract) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._opacity, other._opacity) && global::System.Collections.Generic.EqualityComparer<BrushBaseBrushType>.Default.Equals(this._brushType, other._brushType));
+        return (object)this == other || ((object?)other != null && global::System.Collections.Generic.EqualityComparer<global::System.Type>.Default.Equals(EqualityContract, other.EqualityContract) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._opacity, other._opacity) && global::System.Collections.Generic.EqualityComparer<BrushBaseBrushType>.Default.Equals(this._brushType, other._brushType));
     }
 
     protected BrushBase(BrushBase original)
@@ -330,15 +330,15 @@ public record GradientBrush : BrushBase, System.IEquatable<GradientBrush>
         if (base.PrintMembers(builder))
             builder.Append(", ");
         builder.Append("StartColor = ");
-        builder.Append((object?)this.StartColor);
+        builder.Append(this.StartColor);
         builder.Append(", EndColor = ");
-        builder.Append((object?)this.EndColor);
+        builder.Append(this.EndColor);
         builder.Append(", StopAtStartPoint = ");
         builder.Append(this.StopAtStartPoint.ToString());
         builder.Append(", StopAtEndPoint = ");
         builder.Append(this.StopAtEndPoint.ToString());
         builder.Append(", ColorStops = ");
-        builder.Append((object)this.ColorStops);
+        builder.Append(this.ColorStops);
         builder.Append(", AdditionalProperties = ");
         builder.Append(this.AdditionalProperties);
         return true;
@@ -425,7 +425,7 @@ public record SolidBrush : BrushBase, System.IEquatable<SolidBrush>
         if (base.PrintMembers(builder))
             builder.Append(", ");
         builder.Append("Color = ");
-        builder.Append((object?)this.Color);
+        builder.Append(this.Color);
         builder.Append(", AdditionalProperties = ");
         builder.Append(this.AdditionalProperties);
         return true;
@@ -496,7 +496,7 @@ public record ColorStop : System.IEquatable<ColorStop>
         builder.Append("Position = ");
         builder.Append(this.Position.ToString());
         builder.Append(", Color = ");
-        builder.Append((object?)this.Color);
+        builder.Append(this.Color);
         return true;
     }
 
@@ -507,7 +507,7 @@ public record ColorStop : System.IEquatable<ColorStop>
 
     public virtual bool Equals(ColorStop? other)
     {
-        return (object)this == (object?)other || ((object?)other != null && global::System.Collections.Generic.EqualityComparer<global::System.Type>.Default.Equals(EqualityContract, other.EqualityContract) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._position, other._position) && global::System.Collections.Generic.EqualityComparer<string?>.Default.Equals(this._color, other._color));
+        return (object)this == other || ((object?)other != null && global::System.Collections.Generic.EqualityComparer<global::System.Type>.Default.Equals(EqualityContract, other.EqualityContract) && global::System.Collections.Generic.EqualityComparer<double>.Default.Equals(this._position, other._position) && global::System.Collections.Generic.EqualityComparer<string?>.Default.Equals(this._color, other._color));
     }
 
     protected ColorStop(ColorStop original)

@@ -95,9 +95,9 @@ namespace CaldaTra.Messages
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             builder.Append("Name = ");
-            builder.Append((object?) this.Name);
+            builder.Append(this.Name);
             builder.Append(", Value = ");
-            builder.Append((object?) this.Value);
+            builder.Append(this.Value);
             builder.Append(", IsPending = ");
             builder.Append(this.IsPending.ToString());
             builder.Append(", EventType = ");
@@ -112,7 +112,7 @@ namespace CaldaTra.Messages
 
         public virtual bool Equals(UpdateMessage? other)
         {
-            return (object) this == (object) other || ((object) other != null && this.EqualityContract == other.EqualityContract && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.eb, other.eb) && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ec, other.ec) && global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(this.ed, other.ed) && global::System.Collections.Generic.EqualityComparer<EventType>.Default.Equals(this.ee, other.ee));
+            return (object) this == other || ((object) other != null && this.EqualityContract == other.EqualityContract && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.eb, other.eb) && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ec, other.ec) && global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(this.ed, other.ed) && global::System.Collections.Generic.EqualityComparer<EventType>.Default.Equals(this.ee, other.ee));
         }
 
         protected UpdateMessage(UpdateMessage original)
@@ -267,15 +267,15 @@ namespace CaldaTra.Messages
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             builder.Append("Name = ");
-            builder.Append((object?) this.Name);
+            builder.Append(this.Name);
             builder.Append(", StartSelection = ");
             builder.Append(this.StartSelection.ToString());
             builder.Append(", EndSelection = ");
             builder.Append(this.EndSelection.ToString());
             builder.Append(", Change = ");
-            builder.Append((object?) this.Change);
+            builder.Append(this.Change);
             builder.Append(", Value = ");
-            builder.Append((object?) this.Value);
+            builder.Append(this.Value);
             builder.Append(", ChangeModified = ");
             builder.Append(this.ChangeModified.ToString());
             return true;
@@ -288,7 +288,7 @@ namespace CaldaTra.Messages
 
         public virtual bool Equals(UserInputMessage? other)
         {
-            return (object) this == (object) other || ((object) other != null && this.EqualityContract == other.EqualityContract && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ef, other.ef) && global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.eg, other.eg) && global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.eh, other.eh) && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ei, other.ei) && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ej, other.ej) && global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(this.ek, other.ek));
+            return (object) this == other || ((object) other != null && this.EqualityContract == other.EqualityContract && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ef, other.ef) && global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.eg, other.eg) && global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.eh, other.eh) && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ei, other.ei) && global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.ej, other.ej) && global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(this.ek, other.ek));
         }
 
         protected UserInputMessage(UserInputMessage original)

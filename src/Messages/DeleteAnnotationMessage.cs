@@ -48,7 +48,7 @@ public record DeleteAnnotationMessage : System.IEquatable<DeleteAnnotationMessag
         builder.Append("PageIndex = ");
         builder.Append(this.PageIndex.ToString());
         builder.Append(", Uid = ");
-        builder.Append((object?)Uid);
+        builder.Append(Uid);
         return true;
     }
 

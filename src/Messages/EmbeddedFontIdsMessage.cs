@@ -66,11 +66,11 @@ public record EmbeddedFontIdsMessage : MessageBase<EmbeddedFontIdsMessage>, Syst
     {
         RuntimeHelpers.EnsureSufficientExecutionStack();
         builder.Append("Fonts = ");
-        builder.Append((object?)Fonts);
+        builder.Append(Fonts);
         builder.Append(", DocumentId = ");
-        builder.Append((object?)DocumentId);
+        builder.Append(DocumentId);
         builder.Append(", Aliases = ");
-        builder.Append((object?)Aliases);
+        builder.Append(Aliases);
         return true;
     }
 

@@ -62,11 +62,11 @@ public record EmbeddedFontMessage : MessageBase<EmbeddedFontMessage>, System.IEq
     {
         RuntimeHelpers.EnsureSufficientExecutionStack();
         builder.Append("FontId = ");
-        builder.Append((object?)FontId);
+        builder.Append(FontId);
         builder.Append(", Base64Woff = ");
-        builder.Append((object?)Base64Woff);
+        builder.Append(Base64Woff);
         builder.Append(", Error = ");
-        builder.Append((object?)Error);
+        builder.Append(Error);
         return true;
     }
 

@@ -37,7 +37,7 @@ public record ExecDialogMessage : MessageBase<ExecDialogMessage>, System.IEquata
     {
         RuntimeHelpers.EnsureSufficientExecutionStack();
         builder.Append("Description = ");
-        builder.Append((object?)Description);
+        builder.Append(Description);
         return true;
     }
 

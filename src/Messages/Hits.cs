@@ -62,15 +62,15 @@ namespace CaldaTra.Messages
             builder.Append("PageIndex = ");
             builder.Append(PageIndex);
             builder.Append(", PageLabel = ");
-            builder.Append((object?)PageLabel);
+            builder.Append(PageLabel);
             builder.Append(", PreviewBefore = ");
-            builder.Append((object?)PreviewBefore);
+            builder.Append(PreviewBefore);
             builder.Append(", PreviewMatch = ");
-            builder.Append((object?)PreviewMatch);
+            builder.Append(PreviewMatch);
             builder.Append(", PreviewAfter = ");
-            builder.Append((object?)PreviewAfter);
+            builder.Append(PreviewAfter);
             builder.Append(", Target = ");
-            builder.Append((object?)Target);
+            builder.Append(Target);
             return true;
         }
 

@@ -104,11 +104,11 @@ namespace CaldaTra.Messages
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             builder.Append("Filename = ");
-            builder.Append((object?)this.Filename);
+            builder.Append(this.Filename);
 
             builder.Append(", ");
             builder.Append("Base64Data = ");
-            builder.Append((object?)this.Base64Data);
+            builder.Append(this.Base64Data);
 
             builder.Append(", ");
             builder.Append("AllowAuthorization = ");
@@ -137,7 +137,7 @@ namespace CaldaTra.Messages
 
         public virtual bool Equals(LaunchFileMessage? other)
         {
-            return ((object)this == (object?)other || ((object?)other != null && 
+            return ((object)this == other || ((object?)other != null && 
                 this.EqualityContract == other.EqualityContract && 
                 global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.mFilename, other.mFilename) && 
                 global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.mBase64Data, other.mBase64Data) && 

@@ -88,7 +88,7 @@ namespace CaldaTra.Messages
 
             builder.Append(", ");
             builder.Append("Uid = ");
-            builder.Append((object?)this.Uid);
+            builder.Append(this.Uid);
 
             builder.Append(", ");
             builder.Append("LaunchType = ");
@@ -112,7 +112,7 @@ namespace CaldaTra.Messages
 
         public virtual bool Equals(OpenFileAttachmentAnnotationMessage? other)
         {
-            return ((object)this == (object?)other || ((object?)other != null && 
+            return ((object)this == other || ((object?)other != null && 
                 this.EqualityContract == other.EqualityContract && 
                 global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.mPageIndex, other.mPageIndex) && 
                 global::System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.mUid, other.mUid) && 

@@ -80,7 +80,7 @@ namespace CaldaTra.Messages
         /// <returns>true if the specified <see cref="SearchStatusMessage"/> is equal to the current SearchStatusMessage; otherwise, false</returns>
         public virtual bool Equals(SearchStatusMessage other)
         {
-            return ((object)this == (object)other || ((object)other != null && this.EqualityContract == other.EqualityContract && System.Collections.Generic.EqualityComparer<Status>.Default.Equals(this.Status, other.Status) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.PagesCompleted, other.PagesCompleted) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.TotalPages, other.TotalPages) && System.Collections.Generic.EqualityComparer<System.Collections.Generic.ICollection<Hits>>.Default.Equals(this.Hits, other.Hits)));
+            return ((object)this == other || ((object)other != null && this.EqualityContract == other.EqualityContract && System.Collections.Generic.EqualityComparer<Status>.Default.Equals(this.Status, other.Status) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.PagesCompleted, other.PagesCompleted) && System.Collections.Generic.EqualityComparer<int>.Default.Equals(this.TotalPages, other.TotalPages) && System.Collections.Generic.EqualityComparer<System.Collections.Generic.ICollection<Hits>>.Default.Equals(this.Hits, other.Hits)));
         }
 
         /// <summary>

@@ -43,9 +43,9 @@ namespace CaldaTra.Messages
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             builder.Append("Data = ");
-            builder.Append((object?)Data);
+            builder.Append(Data);
             builder.Append(", FilePath = ");
-            builder.Append((object?)FilePath);
+            builder.Append(FilePath);
             return true;
         }
 

@@ -88,7 +88,7 @@ namespace CaldaTra.Messages
         /// <returns>true if the specified <see cref="SubmissionMessage"/> is equal to the current SubmissionMessage; otherwise, false</returns>
         public virtual bool Equals(SubmissionMessage other)
         {
-            return ((object)this == (object)other || ((object)other != null && this.EqualityContract == other.EqualityContract && System.Collections.Generic.EqualityComparer<SubmissionFormat>.Default.Equals(this.Format, other.Format) && System.Collections.Generic.EqualityComparer<SubmissionTargetType>.Default.Equals(this.TargetType, other.TargetType) && System.Collections.Generic.EqualityComparer<SubmissionHttpMethod?>.Default.Equals(this.HttpMethod, other.HttpMethod) && System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.Target, other.Target) && System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.Data, other.Data)));
+            return ((object)this == other || ((object)other != null && this.EqualityContract == other.EqualityContract && System.Collections.Generic.EqualityComparer<SubmissionFormat>.Default.Equals(this.Format, other.Format) && System.Collections.Generic.EqualityComparer<SubmissionTargetType>.Default.Equals(this.TargetType, other.TargetType) && System.Collections.Generic.EqualityComparer<SubmissionHttpMethod?>.Default.Equals(this.HttpMethod, other.HttpMethod) && System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.Target, other.Target) && System.Collections.Generic.EqualityComparer<string>.Default.Equals(this.Data, other.Data)));
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace CaldaTra.Messages
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             builder.Append("Rects = ");
-            builder.Append((object?)Rects);
+            builder.Append(Rects);
             return true;
         }
 
